@@ -39,7 +39,8 @@ namespace MyContactList.Tests {
                         return;
                     }
                 }
-                catch (AggregateException) when (DateTime.UtcNow < deadline && !server.HasExited) {
+                catch (AggregateException) {
+                    // Not listening yet.
                 }
                 if (DateTime.UtcNow >= deadline || server.HasExited) {
                     Dispose();
