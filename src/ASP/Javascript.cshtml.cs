@@ -139,10 +139,10 @@ WriteLiteral(">\r\n                <pre><code>\r\nvar firstNumber;\r\nfirstNumbe
 "rent looping structures.\r\n            <figure");
 WriteLiteral(" class=\"CodeExample\"");
 WriteLiteral(">\r\n                    <pre><code>\r\n// for\r\nvar total = 0;\r\nvar index;\r\nfor" +
-" (index = 0; index < 5; index++) {\r\n\ttotal = total + index;\r\n    index++;\r\n}" +
+" (index = 0; index < 5; index++) {\r\n\ttotal = total + index;\r\n}" +
 "\r\n                        \r\n// for..in                         \r\nvar person =" +
-" {firstName = \"Jane\", lastName = \"Smith\"};\r\nvar fullName = \"\";\r\nvar personPr" +
-"operty;\r\nfor (personProperty in person) {\r\n\tfullName = fullname + person[perso" +
+" {firstName: \"Jane\", lastName: \"Smith\"};\r\nvar fullName = \"\";\r\nvar personPr" +
+"operty;\r\nfor (personProperty in person) {\r\n\tfullName = fullName + person[perso" +
 "nProperty] + \" \"; \r\n}\r\n\r\n// do..while\r\nvar aTotal = 0;\r\nvar aIndex = 0;\r" +
 "\ndo {\r\n\taTotal = aTotal + aIndex;                        \r\n\taIndex++;\r\n} while" +
 " (aIndex < 5)\r\n\r\n// while\r\nvar bTotal = 0;\r\nvar bIndex = 0;\r\nwhile (bIndex <" +
@@ -153,7 +153,7 @@ WriteLiteral(">\r\n                    <pre><code>\r\n// for\r\nvar total = 0;\r
 "tal will have a final value of 10.\r\n        </p>\r\n        <p>\r\n            " +
 "The for..in loop creates a person object with the two properties: firstName and" +
 " lastName. This loop will execute twice, once for each property. Variable fullNa" +
-"me will have the value: Jane Doe .\r\n        </p>\r\n        <p>\r\n            " +
+"me will have the value: Jane Smith .\r\n        </p>\r\n        <p>\r\n            " +
 "The do..while loop is similar to the for loop except it will always run at least" +
 " once because the conditional test occurs after the loop. In this example, loopi" +
 "ng stops when aIndex is 5;  \r\n            the aTotal value will be 10.\r\n    " +

@@ -61,6 +61,15 @@ namespace MyContactList.Tests {
         }
 
         [Fact]
+        public async Task JavascriptLoopFigureHasTheCodeItsTextDescribes() {
+            var page = await Get("/Home/Javascript");
+            Assert.Contains("for (index = 0; index < 5; index++) {\r\n\ttotal = total + index;\r\n}", page);
+            Assert.Contains("var person = {firstName: \"Jane\", lastName: \"Smith\"};", page);
+            Assert.Contains("fullName = fullName + person[personProperty]", page);
+            Assert.Contains("Variable fullName will have the value: Jane Smith .", page);
+        }
+
+        [Fact]
         public async Task AspMvcShowsItsHeadingAndFigures() {
             var page = await Get("/Home/ASPMVC");
             Assert.Contains("<h2>Creating a ASP.Net MVC Web Site.</h2>", page);
